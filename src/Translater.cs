@@ -16,7 +16,7 @@ namespace xmlplayer
 			doc=new XmlDocument();
 			doc.XmlResolver=null;
 			dic=new Dictionary<int, string>();
-			doc.Load(File.OpenRead("lang.xml"));
+			using(FileStream s=File.OpenRead("lang.xml"))doc.Load(s);
 			XmlElement root=doc.DocumentElement;
 			// Every child must be an element with an integer id whose first child is CDATA,
 			// otherwise loading throws; a repeated id keeps the last text.

@@ -22,6 +22,7 @@ public class TranslaterTests
 	{
 		Load("<s id=\"1\"><![CDATA[a]]></s>");
 		Load("<s id=\"1\"><![CDATA[b]]></s>");
+		new FileStream("lang.xml",FileMode.Open,FileAccess.Read,FileShare.None).Dispose();
 		Assert.Equal("b",Translater.Trans(1));
 	}
 	[Fact]
