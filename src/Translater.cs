@@ -17,10 +17,9 @@ namespace xmlplayer
 			doc.XmlResolver=null;
 			dic=new Dictionary<int, string>();
 			using(FileStream s=File.OpenRead("lang.xml"))doc.Load(s);
-			XmlElement root=doc.DocumentElement;
 			// Every child must be an element with an integer id whose first child is CDATA,
 			// otherwise loading throws; a repeated id keeps the last text.
-			foreach(XmlElement x in root.ChildNodes)
+			foreach(XmlElement x in doc.DocumentElement.ChildNodes)
 				dic[int.Parse(x.GetAttribute("id"))]=((XmlCDataSection)x.FirstChild).InnerText;
 		}
 		public static string Trans(int id)
